@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+using Orleans;
+
+namespace Sample.Interfaces
+{
+    public interface IUserService : IGrainWithIntegerKey
+    {
+        Task<bool> Exist(string phone);
+    }
+}
