@@ -16,6 +16,7 @@ namespace Client
             {
                 Console.WriteLine("请输入用户手机号：");
                 var phone = Console.ReadLine();
+                if (phone == null) break;
                 // Every lookup goes to the single grain keyed 10. Result blocks until it answers.
                 var exists = GrainClient.GrainFactory.GetGrain<IUserService>(10)
                     .Exist(phone)
